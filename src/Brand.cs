@@ -53,7 +53,7 @@ namespace Brand
       // Must be changed for every new Brand Project
       private const BrandType BRANDTYPE = BrandType.Pridelio;
       private const string BRANDNAME = "Pridelio";
-      private const string FAMILYNNAME = "Study";
+      private const string FAMILYNAME = "Study";
       private const string APPLICATIONTYPENAME = "Student";
 
       private const string DOCUMENTNAME = ".Document";
@@ -108,7 +108,7 @@ namespace Brand
       private BitmapsStudy.BrandBitmapCollection bitmapsStudy;
 
       private const string APPLICATIONDATAFILESTART = "Student";
-      private const string APPNDATAFILEEND = ".Settings";
+      private const string APPLICATIONDATAFILEEND = ".Settings";
       private const string FILEDIALOGAPPLICATIONNAME = "CommonSD File Dialog";
 
       public Brand(AppType type)
@@ -152,7 +152,7 @@ namespace Brand
       {
          get
          {
-            return FAMILYNNAME;
+            return FAMILYNAME;
          }
       }
 
@@ -228,7 +228,7 @@ namespace Brand
       {
          get
          {
-            return APPNDATAFILEEND;
+            return APPLICATIONDATAFILEEND;
          }
       }
 
